@@ -1,0 +1,9 @@
+namespace QRHELPER1213.Objects
+{
+    public class License
+    {
+
+
+        public License() { }
+    }
+}
