@@ -154,7 +154,7 @@ namespace QRHELPER1213.Forms
             }
             else if (this.radio_Template2.Checked)
             {
-                handler.OpenFile(this.g_MW, MainWindow.TEMPLATEPDF.RENMEDOR);
+                handler.OpenFile(this.g_MW, MainWindow.TEMPLATEPDF.BRINEKS);
             }
             base.Close();
         }
