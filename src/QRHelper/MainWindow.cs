@@ -1124,7 +1124,7 @@ namespace QRHelper
             this.button_OpenFile.Text = "Импорт PDF";
             this.button_OpenFile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button_OpenFile.UseVisualStyleBackColor = true;
-            this.button_OpenFile.Visible = false;
+            this.button_OpenFile.Visible = true;
             this.button_OpenFile.Click += new System.EventHandler(this.button_OpenFile_Click);
             // 
             // groupBox4

@@ -20,7 +20,7 @@ namespace QRHELPER1213.Tests
     {
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "dmhelper-" + Guid.NewGuid().ToString("N"));
         // Every dialog, form and notification the program showed, as "title|text"
-        public readonly List<string> Seen = new List<string>();
+        private readonly List<string> _seen = new List<string>();
         public readonly List<string> SeenAtStart;
         // What the user does in the next form that the program opens; a file dialog gets NextFile (null cancels it)
         public Action<Form> OnForm;
@@ -43,20 +43,38 @@ namespace QRHELPER1213.Tests
             _ui.SetApartmentState(ApartmentState.STA);
             _ui.IsBackground = true;
             _ui.Start();
-            for (int i = 0; i < 600 && !(Splasher.MWIND != null && Splasher.MWIND.IsHandleCreated && (bool)Splasher.MWIND.Invoke((Func<bool>)(() => Splasher.MWIND.Enabled))); i++)
+            // started once the licence is accepted: the window enabled, License.txt written
+            Func<bool> started = () => Splasher.MWIND.Enabled && File.Exists(Path.Combine(Folder, "License.txt"));
+            for (int i = 0; i < 600 && !(Splasher.MWIND != null && Splasher.MWIND.IsHandleCreated && (bool)Splasher.MWIND.Invoke(started)); i++)
             {
                 Thread.Sleep(100);
             }
             MW = Splasher.MWIND;
-            SeenAtStart = Run(() => Seen.ToList());
+            SeenAtStart = Seen;
+        }
+
+        public List<string> Seen => Run(() => _seen.ToList());
+
+        // The program shows the expected text, at once or, as a notification, a moment later
+        public void Shows(string expected)
+        {
+            for (int i = 0; i < 50 && !Seen.Contains(expected); i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Contains(expected, Seen);
         }
 
         // The user leaves by the exit button at the top right
         public void Dispose()
         {
+            Run(() => RemoveTrayIcon(MW));
             MW.BeginInvoke((Action)(() => ((Button)MW.Controls.Find("_bt_exit", true)[0]).PerformClick()));
             _ui.Join(10000);
         }
+
+        // Mono's NotifyIcon fails in its finalizer once the display is closed: the window's icon goes first
+        public static void RemoveTrayIcon(MainWindow window) => ((NotifyIcon)Field(window.g_Init, "pg_NI")).Dispose();
 
         // A valid marking code: 01 + GTIN-14 + 21 + serial (13) + 91 + key (4) + 92 + crypto tail (44)
         public static string Code(int n) => "0104601234567893" + "21" + $"SERIAL{n:D7}" + "91EE11" + "92" + new string('7', 34) + "ABCDEFGHIJ";
@@ -77,7 +95,7 @@ namespace QRHELPER1213.Tests
                 MW.USRLOAD.CountUploader(MW);
                 MW.CB_GTINPrintToSKLD.Checked = false;
                 MW._tc_MainTabControl.SelectedIndex = 0;
-                Seen.Clear();
+                _seen.Clear();
                 OnForm = null;
                 NextFile = null;
             });
@@ -120,7 +138,12 @@ namespace QRHELPER1213.Tests
 
         private static object Field(object o, string name)
         {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+            Type type = o.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic) == null)
+            {
+                type = type.BaseType;
+            }
+            return type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
         // The user, once a tenth of a second, on the program's UI thread
@@ -135,14 +158,14 @@ namespace QRHELPER1213.Tests
                 switch (form.GetType().Name)
                 {
                     case "MessageBoxForm":
-                        Seen.Add(form.Text + "|" + Field(form, "msgbox_text"));
+                        _seen.Add(form.Text + "|" + Field(form, "msgbox_text"));
                         form.DialogResult = DialogResult.OK;
                         break;
                     case "BalloonWindow":
-                        Seen.Add(Field(form, "title") + "|" + Field(form, "text"));
+                        _seen.Add(Field(form, "title") + "|" + Field(form, "text"));
                         break;
                     case "DialogForm":
-                        Seen.Add(form.Text + "|" + NextFile);
+                        _seen.Add(form.Text + "|" + NextFile);
                         object dialog = Field(form, "owner");
                         if (NextFile != null)
                         {
@@ -155,11 +178,11 @@ namespace QRHELPER1213.Tests
                         }
                         break;
                     case nameof(FormLicense):
-                        Seen.Add(form.Name + "|" + (Splasher.MWIND.Enabled ? "над доступным окном" : "над недоступным окном"));
+                        _seen.Add(form.Name + "|" + (Splasher.MWIND.Enabled ? "над доступным окном" : "над недоступным окном"));
                         form.BeginInvoke((Action)(() => Find<Button>(form, "Я согласен").PerformClick()));
                         break;
                     default:
-                        Seen.Add(form.Name + "|" + string.Join("\n", All<Control>(form).Select(c => c.Text)));
+                        _seen.Add(form.Name + "|" + string.Join("\n", All<Control>(form).Select(c => c.Text)));
                         if (OnForm != null)
                         {
                             form.BeginInvoke(OnForm, form);
