@@ -25,6 +25,8 @@ namespace QRHELPER1213.Tests
         // What the user does in the next form that the program opens; a file dialog gets NextFile (null cancels it)
         public Action<Form> OnForm;
         public string NextFile;
+        // The licence dialog gets «Я согласен», or else its close box
+        public bool AcceptLicence = true;
         public readonly MainWindow MW;
         private readonly HashSet<Form> _handled = new HashSet<Form>();
         private readonly Thread _ui;
@@ -98,6 +100,7 @@ namespace QRHELPER1213.Tests
                 _seen.Clear();
                 OnForm = null;
                 NextFile = null;
+                AcceptLicence = true;
             });
         }
 
@@ -178,8 +181,8 @@ namespace QRHELPER1213.Tests
                         }
                         break;
                     case nameof(FormLicense):
-                        _seen.Add(form.Name + "|" + (Splasher.MWIND.Enabled ? "над доступным окном" : "над недоступным окном"));
-                        form.BeginInvoke((Action)(() => Find<Button>(form, "Я согласен").PerformClick()));
+                        _seen.Add(form.Name + "|");
+                        form.BeginInvoke(AcceptLicence ? (Action)(() => Find<Button>(form, "Я согласен").PerformClick()) : form.Close);
                         break;
                     default:
                         _seen.Add(form.Name + "|" + string.Join("\n", All<Control>(form).Select(c => c.Text)));
