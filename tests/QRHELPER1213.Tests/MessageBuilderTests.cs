@@ -46,14 +46,16 @@ namespace QRHELPER1213.Tests
         }
 
         [Fact]
-        public void AnEmptyFieldOrNoMessageIsSaid()
+        public void AnEmptyFieldKeepsTheBuiltMessageAndNoMessageIsNotCopied()
         {
             Fill("ООО Шинторг", "З-1042", "Текст");
             fx.Run(() => fx.MW.text_CompileMessageBulider.Text = "");
             fx.Click("Скопировать");
+            fx.Click("Построить сообщение");
+            string built = fx.Run(() => fx.MW.text_CompileMessageBulider.Text);
             Fill("", "З-1042", "Текст");
             fx.Click("Построить сообщение");
-            Assert.Equal("", fx.Run(() => fx.MW.text_CompileMessageBulider.Text));
+            Assert.Equal(built, fx.Run(() => fx.MW.text_CompileMessageBulider.Text));
             Assert.Contains(fx.Seen, s => s.StartsWith("Ошибка!|Нет сообщения для копирования."));
             Assert.Contains(fx.Seen, s => s.StartsWith("Ошибка!|Заполните все поля"));
         }
