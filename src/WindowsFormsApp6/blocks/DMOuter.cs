@@ -1,4 +1,5 @@
 using QRHelper;
+using System.Drawing;
 using ZXing;
 using ZXing.Common;
 
@@ -21,7 +22,8 @@ namespace QRHELPER1213.blocks
                 Format = BarcodeFormat.DATA_MATRIX,
                 Options = new EncodingOptions { Width = MWIND._tb_dm_output.Width, Height = MWIND._tb_dm_output.Height }
             };
-            MWIND._tb_dm_output.Image = writer.Write(DM);
+            // ZXing даёт 24-битный рисунок, который libgdiplus в Mono не рисует на экране; 32-битная копия рисуется
+            MWIND._tb_dm_output.Image = new Bitmap(writer.Write(DM));
             MWIND.DMOGTIN.Text = DM.Substring(3, 13);
             MWIND.DMOSerialNumber.Text = DM.Substring(18, 13);
         }
@@ -38,7 +40,8 @@ namespace QRHELPER1213.blocks
                 Format = BarcodeFormat.EAN_13,
                 Options = new EncodingOptions { Width = MWIND.BarCodeOut.Width, Height = MWIND.BarCodeOut.Height }
             };
-            MWIND.BarCodeOut.Image = writer.Write(MWIND.PrinterList.SelectedItem.ToString().Substring(3, 13));
+            // 32-битная копия, как в QRWriter: 24-битный рисунок ZXing Mono на экране не рисует
+            MWIND.BarCodeOut.Image = new Bitmap(writer.Write(MWIND.PrinterList.SelectedItem.ToString().Substring(3, 13)));
         }
     }
 }
