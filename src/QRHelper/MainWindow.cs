@@ -360,13 +360,13 @@ namespace QRHelper
             string Message = "";
             if (SystemInformation.UserName == "user.one" && DateTodaya != DateReadera)
             {
-                int index = new Random().Next(0, 1);
+                int index = new Random().Next(0, GM.hiLVLmess.Length);
                 Message = GM.hiLVLmess[index];
                 g_Init.ShowNotification("Сообщение дня!", Message, ToolTipIcon.Info);
             }
             else if (SystemInformation.UserName == "user.two" && DateTodaya != DateReadera)
             {
-                int index2 = new Random().Next(0, 1);
+                int index2 = new Random().Next(0, GM.midLVLmess.Length);
                 Message = GM.midLVLmess[index2];
                 g_Init.ShowNotification("Сообщение дня!", Message, ToolTipIcon.Info);
             }
@@ -378,7 +378,7 @@ namespace QRHelper
             }
             else if (DateTodaya != DateReadera)
             {
-                int index3 = new Random().Next(0, 1);
+                int index3 = new Random().Next(0, GM.lowLVLmess.Length);
                 Message = GM.lowLVLmess[index3];
                 g_Init.ShowNotification("Сообщение дня!", Message, ToolTipIcon.Info);
             }
@@ -658,6 +658,8 @@ namespace QRHelper
             catch (Exception ex)
             {
                 Trace.WriteLine(ex.Message);
+                webClient.Dispose();
+                return;
             }
             if (cointverVersion != g_LatestVersion)
             {

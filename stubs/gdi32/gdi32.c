@@ -1,5 +1,6 @@
 /* Stand-in for Windows' Gdi32.dll under Mono, which has none: only CreateRoundRectRgn, which
-   MainWindow and ImportPDFType call to round their corners. Built by the build as libGdi32.so next
+   MainWindow and ImportPDFType call to round their corners, and DeleteObject, with which ImportPDFType
+   frees that region once Region.FromHrgn has copied it. Built by the build as libGdi32.so next
    to the .exe. The region is made with libgdiplus, whose GdipCreateRegionHrgn (Region.FromHrgn)
    takes the pointer returned here as the HRGN. */
 typedef void *GpPath;
@@ -10,6 +11,7 @@ extern int GdipAddPathArc(GpPath path, float x, float y, float width, float heig
 extern int GdipClosePathFigure(GpPath path);
 extern int GdipCreateRegionPath(GpPath path, GpRegion *region);
 extern int GdipDeletePath(GpPath path);
+extern int GdipDeleteRegion(GpRegion region);
 
 GpRegion CreateRoundRectRgn(int left, int top, int right, int bottom, int widthEllipse, int heightEllipse)
 {
@@ -25,4 +27,9 @@ GpRegion CreateRoundRectRgn(int left, int top, int right, int bottom, int widthE
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+int DeleteObject(GpRegion region)
+{
+    return GdipDeleteRegion(region) == 0;
 }

@@ -23,7 +23,12 @@ namespace QRHELPER1213.blocks
                 Options = new EncodingOptions { Width = MWIND._tb_dm_output.Width, Height = MWIND._tb_dm_output.Height }
             };
             // ZXing даёт 24-битный рисунок, который libgdiplus в Mono не рисует на экране; 32-битная копия рисуется
-            MWIND._tb_dm_output.Image = new Bitmap(writer.Write(DM));
+            Image shown = MWIND._tb_dm_output.Image;
+            using (Bitmap written = writer.Write(DM))
+            {
+                MWIND._tb_dm_output.Image = new Bitmap(written);
+            }
+            shown?.Dispose();
             MWIND.DMOGTIN.Text = DM.Substring(3, 13);
             MWIND.DMOSerialNumber.Text = DM.Substring(18, 13);
         }
@@ -41,7 +46,12 @@ namespace QRHELPER1213.blocks
                 Options = new EncodingOptions { Width = MWIND.BarCodeOut.Width, Height = MWIND.BarCodeOut.Height }
             };
             // 32-битная копия, как в QRWriter: 24-битный рисунок ZXing Mono на экране не рисует
-            MWIND.BarCodeOut.Image = new Bitmap(writer.Write(MWIND.PrinterList.SelectedItem.ToString().Substring(3, 13)));
+            Image shown = MWIND.BarCodeOut.Image;
+            using (Bitmap written = writer.Write(MWIND.PrinterList.SelectedItem.ToString().Substring(3, 13)))
+            {
+                MWIND.BarCodeOut.Image = new Bitmap(written);
+            }
+            shown?.Dispose();
         }
     }
 }

@@ -37,7 +37,7 @@ namespace QRHELPER1213.blocks
                     if (MWIND.PrinterList.Items.Count != 0)
                     {
                         SaveFileDialog saveFileDialog = new SaveFileDialog();
-                        saveFileDialog.DefaultExt = "Вывод печати.txt";
+                        saveFileDialog.DefaultExt = "txt";
                         saveFileDialog.Filter = "Вывод QR кода|*.txt";
                         if (saveFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.FileName.Length > 0)
                         {
@@ -145,11 +145,14 @@ namespace QRHELPER1213.blocks
                     BarcodeWriter writer = new BarcodeWriter();
                     writer.Options = options;
                     writer.Format = BarcodeFormat.DATA_MATRIX;
-                    Bitmap image = new Bitmap(writer.Write(SELECTED.Trim()));
-
-                    e.Graphics.DrawImage(image, 100, counter + 20);
-                    e.Graphics.DrawString(printGtin, new Font("Arial", 7), Brushes.Black, 10, counter + 50);
-                    e.Graphics.DrawString(printData, new Font("Arial", 7), Brushes.Black, 10, counter + 80);
+                    using (Bitmap code = writer.Write(SELECTED.Trim()))
+                    using (Bitmap image = new Bitmap(code))
+                    using (Font font = new Font("Arial", 7))
+                    {
+                        e.Graphics.DrawImage(image, 100, counter + 20);
+                        e.Graphics.DrawString(printGtin, font, Brushes.Black, 10, counter + 50);
+                        e.Graphics.DrawString(printData, font, Brushes.Black, 10, counter + 80);
+                    }
                     currentRow++;
                 }
 
@@ -225,12 +228,15 @@ namespace QRHELPER1213.blocks
                     BarcodeWriter writer = new BarcodeWriter();
                     writer.Options = options;
                     writer.Format = BarcodeFormat.EAN_13;
-                    Bitmap image = new Bitmap(writer.Write(GTINClear));
-                    Font drawFont = new Font("Arial", 8);
-                    StringFormat sf = new StringFormat();
-                    sf.Alignment = StringAlignment.Center;
-                    e.Graphics.DrawImage(image, 5, 75);
-                    e.Graphics.DrawString(MainItemName, drawFont, Brushes.Black, new Point(120, 10), sf);
+                    using (Bitmap code = writer.Write(GTINClear))
+                    using (Bitmap image = new Bitmap(code))
+                    using (Font drawFont = new Font("Arial", 8))
+                    using (StringFormat sf = new StringFormat())
+                    {
+                        sf.Alignment = StringAlignment.Center;
+                        e.Graphics.DrawImage(image, 5, 75);
+                        e.Graphics.DrawString(MainItemName, drawFont, Brushes.Black, new Point(120, 10), sf);
+                    }
 
                     currentRow++;
                 }

@@ -58,6 +58,7 @@ namespace QRHELPER1213.blocks.Reader
                         PossibleFormats = new[] { BarcodeFormat.DATA_MATRIX }
                     }
                 };
+                DeleteImagesInDirectory(documentsDirectory);
                 using (var pdfDocument = PdfDocument.Load(filePath))
                 {
                     pv_MW.progress_FileImport.Value = 0;
@@ -82,6 +83,7 @@ namespace QRHELPER1213.blocks.Reader
                                     break;
 
                             }
+                            imageConvert.Dispose();
                             pv_MW.progress_FileImport.Value = i;
                         }
                     }

@@ -23,13 +23,17 @@ namespace QRHELPER1213.Forms
         {
             this.InitializeComponent();
             this.FormBorderStyle = FormBorderStyle.None;
-            base.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, base.Width, base.Height, 20, 20));
+            IntPtr hRgn = CreateRoundRectRgn(0, 0, base.Width, base.Height, 20, 20);
+            base.Region = Region.FromHrgn(hRgn);
+            DeleteObject(hRgn);
             this.radio_Template1.Text = "Шаблон ''1 КМ на 1 лист''";
             this.radio_Template2.Text = "Шаблон ''8 КМ на 1 лист''";
         }
 
         [DllImport("Gdi32.dll")]
         private static extern IntPtr CreateRoundRectRgn(int nLeftRect, int nTopRect, int nRightRect, int nBottomRect, int nWidthEllipse, int nHeightEllipse);
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
         private void bt_CloseTempalte_Click(object sender, EventArgs e)
         {
             base.Close();
