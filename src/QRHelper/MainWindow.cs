@@ -55,7 +55,7 @@ namespace QRHelper
 
         private GroupBox groupBox5;
 
-        private Button _bt_inputDM_post;
+        private Button _bt_inputDM_sklad;
 
         private Button button13;
 
@@ -279,7 +279,7 @@ namespace QRHelper
             g_Init.NotifyInit(this);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void BT_Print_Click(object sender, EventArgs e)
         {
             PRINT.PrintOutput(this, MainWindow.PRINTSIDE.FULL);
         }
@@ -401,12 +401,12 @@ namespace QRHelper
             USRLOAD.About(this);
         }
 
-        private void _bt_Check_Click_1(object sender, EventArgs e)
+        private void _bt_Check_output_Click(object sender, EventArgs e)
         {
             PRINT.PrintOutput(this, MainWindow.PRINTSIDE.POST);
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             DMW.Checker(this, MainWindow.CHECKSIDE.POST);
         }
@@ -424,7 +424,7 @@ namespace QRHelper
             _tc_MainTabControl.SelectedIndex = 3;
         }
 
-        private void _bt_inputDM_post_Click(object sender, EventArgs e)
+        private void _bt_inputDM_sklad_Click(object sender, EventArgs e)
         {
             DMW.CPButton(this, MainWindow.CHECKSIDE.SKLAD);
         }
@@ -446,12 +446,12 @@ namespace QRHelper
             DMW.CPButton(this, MainWindow.CHECKSIDE.POST);
         }
 
-        public void _lb_check_sklad_KeyDown(object sender, KeyEventArgs e)
+        public void SkladList_KeyDown(object sender, KeyEventArgs e)
         {
             DMW.CopyPaster(this, e, MainWindow.CHECKSIDE.SKLAD);
         }
 
-        private void _lb_check_post_KeyDown(object sender, KeyEventArgs e)
+        private void PostList_KeyDown(object sender, KeyEventArgs e)
         {
             DMW.CopyPaster(this, e, MainWindow.CHECKSIDE.POST);
         }
@@ -489,7 +489,7 @@ namespace QRHelper
             DMW.CPButton(this, MainWindow.CHECKSIDE.PRINTER);
         }
 
-        private void _lb_outputprinter_KeyDown(object sender, KeyEventArgs e)
+        private void PrinterList_KeyDown(object sender, KeyEventArgs e)
         {
             DMW.CopyPaster(this, e, MainWindow.CHECKSIDE.PRINTER);
         }
@@ -521,7 +521,7 @@ namespace QRHelper
             DMW.CopyPaster(this, e, MainWindow.CHECKSIDE.DMOUTER);
         }
 
-        private void _lb_check_sklad_SelectedIndexChanged(object sender, EventArgs e)
+        private void SkladList_SelectedIndexChanged(object sender, EventArgs e)
         {
             DMW.GTINRewriter(this, MainWindow.CHECKSIDE.SKLAD);
         }
@@ -567,7 +567,7 @@ namespace QRHelper
             CountItemsList.Text = ItemsCheckList.Items.Count.ToString();
         }
 
-        private void DMOutCleaner_Click_1(object sender, EventArgs e)
+        private void DMOutCleaner_Click(object sender, EventArgs e)
         {
             PrinterList.Items.Clear();
             BarCodeOut.Image = null;
@@ -588,7 +588,7 @@ namespace QRHelper
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void CB_GTINPrintToSKLD_CheckedChanged(object sender, EventArgs e)
         {
             if (CB_GTINPrintToSKLD.Checked)
             {
@@ -732,7 +732,7 @@ namespace QRHelper
             this.LABL_SKLDList_Counter = new System.Windows.Forms.Label();
             this.button5 = new System.Windows.Forms.Button();
             this.button15 = new System.Windows.Forms.Button();
-            this._bt_inputDM_post = new System.Windows.Forms.Button();
+            this._bt_inputDM_sklad = new System.Windows.Forms.Button();
             this.SkladList = new System.Windows.Forms.ListBox();
             this.button11 = new System.Windows.Forms.Button();
             this.button9 = new System.Windows.Forms.Button();
@@ -893,7 +893,7 @@ namespace QRHelper
             this.groupBox5.Controls.Add(this.groupBox2);
             this.groupBox5.Controls.Add(this.button5);
             this.groupBox5.Controls.Add(this.button15);
-            this.groupBox5.Controls.Add(this._bt_inputDM_post);
+            this.groupBox5.Controls.Add(this._bt_inputDM_sklad);
             this.groupBox5.Controls.Add(this.SkladList);
             this.groupBox5.Controls.Add(this.button11);
             this.groupBox5.Controls.Add(this.button9);
@@ -1021,23 +1021,23 @@ namespace QRHelper
             this.button15.UseVisualStyleBackColor = true;
             this.button15.Click += new System.EventHandler(this.button15_Click);
             // 
-            // _bt_inputDM_post
+            // _bt_inputDM_sklad
             // 
-            this._bt_inputDM_post.FlatAppearance.BorderSize = 0;
-            this._bt_inputDM_post.Font = new System.Drawing.Font("Bahnschrift Light SemiCondensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this._bt_inputDM_post.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this._bt_inputDM_post.Image = global::QRHELPER1213.Properties.Resources.PasteIco32;
-            this._bt_inputDM_post.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._bt_inputDM_post.Location = new System.Drawing.Point(508, 66);
-            this._bt_inputDM_post.Name = "_bt_inputDM_post";
-            this._bt_inputDM_post.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this._bt_inputDM_post.Size = new System.Drawing.Size(166, 48);
-            this._bt_inputDM_post.TabIndex = 25;
-            this._bt_inputDM_post.TabStop = false;
-            this._bt_inputDM_post.Text = "Вставить КМ";
-            this._bt_inputDM_post.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this._bt_inputDM_post.UseVisualStyleBackColor = true;
-            this._bt_inputDM_post.Click += new System.EventHandler(this._bt_inputDM_post_Click);
+            this._bt_inputDM_sklad.FlatAppearance.BorderSize = 0;
+            this._bt_inputDM_sklad.Font = new System.Drawing.Font("Bahnschrift Light SemiCondensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this._bt_inputDM_sklad.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this._bt_inputDM_sklad.Image = global::QRHELPER1213.Properties.Resources.PasteIco32;
+            this._bt_inputDM_sklad.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._bt_inputDM_sklad.Location = new System.Drawing.Point(508, 66);
+            this._bt_inputDM_sklad.Name = "_bt_inputDM_sklad";
+            this._bt_inputDM_sklad.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this._bt_inputDM_sklad.Size = new System.Drawing.Size(166, 48);
+            this._bt_inputDM_sklad.TabIndex = 25;
+            this._bt_inputDM_sklad.TabStop = false;
+            this._bt_inputDM_sklad.Text = "Вставить КМ";
+            this._bt_inputDM_sklad.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this._bt_inputDM_sklad.UseVisualStyleBackColor = true;
+            this._bt_inputDM_sklad.Click += new System.EventHandler(this._bt_inputDM_sklad_Click);
             // 
             // SkladList
             // 
@@ -1052,8 +1052,8 @@ namespace QRHelper
             this.SkladList.Size = new System.Drawing.Size(668, 548);
             this.SkladList.TabIndex = 23;
             this.SkladList.Click += new System.EventHandler(this.SkladList_Click);
-            this.SkladList.SelectedIndexChanged += new System.EventHandler(this._lb_check_sklad_SelectedIndexChanged);
-            this.SkladList.KeyDown += new System.Windows.Forms.KeyEventHandler(this._lb_check_sklad_KeyDown);
+            this.SkladList.SelectedIndexChanged += new System.EventHandler(this.SkladList_SelectedIndexChanged);
+            this.SkladList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SkladList_KeyDown);
             // 
             // button11
             // 
@@ -1264,7 +1264,7 @@ namespace QRHelper
             this.PostList.TabIndex = 25;
             this.PostList.Click += new System.EventHandler(this.PostList_Click);
             this.PostList.SelectedIndexChanged += new System.EventHandler(this.PostList_SelectedIndexChanged);
-            this.PostList.KeyDown += new System.Windows.Forms.KeyEventHandler(this._lb_check_post_KeyDown);
+            this.PostList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PostList_KeyDown);
             // 
             // button3
             // 
@@ -1300,7 +1300,7 @@ namespace QRHelper
             this._bt_Check_output.Text = "Вывести все\r\nКМ поставщика\r\nдля печати";
             this._bt_Check_output.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this._bt_Check_output.UseVisualStyleBackColor = true;
-            this._bt_Check_output.Click += new System.EventHandler(this._bt_Check_Click_1);
+            this._bt_Check_output.Click += new System.EventHandler(this._bt_Check_output_Click);
             // 
             // button1
             // 
@@ -1319,7 +1319,7 @@ namespace QRHelper
             this.button1.Text = "Проверка КМ\r\nна ошибки\r\n(недоскан.)";
             this.button1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // _bt_copyGTINpost
             // 
@@ -1394,7 +1394,7 @@ namespace QRHelper
             this.CB_GTINPrintToSKLD.TabIndex = 35;
             this.CB_GTINPrintToSKLD.Text = "Печать с ШК";
             this.CB_GTINPrintToSKLD.UseVisualStyleBackColor = true;
-            this.CB_GTINPrintToSKLD.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.CB_GTINPrintToSKLD.CheckedChanged += new System.EventHandler(this.CB_GTINPrintToSKLD_CheckedChanged);
             // 
             // GB_SKLDItemName
             // 
@@ -1601,7 +1601,7 @@ namespace QRHelper
             this.DMOutCleaner.Text = "Очистка поля\r\nввода КМ";
             this.DMOutCleaner.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DMOutCleaner.UseVisualStyleBackColor = true;
-            this.DMOutCleaner.Click += new System.EventHandler(this.DMOutCleaner_Click_1);
+            this.DMOutCleaner.Click += new System.EventHandler(this.DMOutCleaner_Click);
             // 
             // PrinterList
             // 
@@ -1614,7 +1614,7 @@ namespace QRHelper
             this.PrinterList.TabIndex = 9;
             this.PrinterList.Click += new System.EventHandler(this.PrinterList_Click);
             this.PrinterList.SelectedIndexChanged += new System.EventHandler(this.PrinterList_SelectedIndexChanged);
-            this.PrinterList.KeyDown += new System.Windows.Forms.KeyEventHandler(this._lb_outputprinter_KeyDown);
+            this.PrinterList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PrinterList_KeyDown);
             // 
             // LABL_PrintList_Counter
             // 
@@ -1650,7 +1650,7 @@ namespace QRHelper
             this.BT_Print.Text = "Печать КМ";
             this.BT_Print.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BT_Print.UseVisualStyleBackColor = true;
-            this.BT_Print.Click += new System.EventHandler(this.button1_Click);
+            this.BT_Print.Click += new System.EventHandler(this.BT_Print_Click);
             // 
             // ErrorDM
             // 
