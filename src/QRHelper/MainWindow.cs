@@ -273,8 +273,7 @@ namespace QRHelper
             _lb_username.Text = PreInitializ.USRNAME;
             base.Text = "DMHelper | Помощник при работе с кодами маркировки";
             base.Enabled = true;
-            DateTime now = DateTime.Now;
-            label_Copyright.Text = "Copyright \u0098© 2022 - " + now.ToString("yyyy") + " | SAMPLESTUDIO";
+            label_Copyright.Text = "Copyright \u0098© 2022 - " + DateTime.Now.ToString("yyyy") + " | SAMPLESTUDIO";
             CheckerUpdate.Enabled = true;
             g_Init.NotifyInit(this);
         }
@@ -318,12 +317,11 @@ namespace QRHelper
             {
                 MessageBox.Show(ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
-            string text2 = "options.txt";
-            DateTime now = DateTime.Now;
-            string text3 = now.ToString("d");
+            string optionsPath = "options.txt";
+            string today = DateTime.Now.ToString("d");
             try
             {
-                StreamReader streamReader2 = new StreamReader(text2);
+                StreamReader streamReader2 = new StreamReader(optionsPath);
                 DateRead = streamReader2.ReadToEnd();
                 streamReader2.Close();
             }
@@ -331,13 +329,13 @@ namespace QRHelper
             {
                 MessageBox.Show(ex2.Message, "Ошибка.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
-            FileInfo fileInfo = new FileInfo(text2);
-            StreamWriter streamWriter = new StreamWriter(text2);
+            FileInfo fileInfo = new FileInfo(optionsPath);
+            StreamWriter streamWriter = new StreamWriter(optionsPath);
             if (!fileInfo.Exists)
             {
                 try
                 {
-                    streamWriter.Write(text3);
+                    streamWriter.Write(today);
                     streamWriter.Close();
                     TodayMessage("01.01.1001", DateRead);
                 }
@@ -348,35 +346,35 @@ namespace QRHelper
             }
             else
             {
-                streamWriter.Write(text3);
+                streamWriter.Write(today);
                 streamWriter.Close();
-                TodayMessage(text3, DateRead);
+                TodayMessage(today, DateRead);
             }
             _tc_MainTabControl.SelectedIndex = 0;
         }
 
-        private void TodayMessage(string DateTodaya, string DateReadera)
+        private void TodayMessage(string p_DateToday, string p_DateRead)
         {
             string Message = "";
-            if (SystemInformation.UserName == "user.one" && DateTodaya != DateReadera)
+            if (SystemInformation.UserName == "user.one" && p_DateToday != p_DateRead)
             {
                 int index = new Random().Next(0, GM.hiLVLmess.Length);
                 Message = GM.hiLVLmess[index];
                 g_Init.ShowNotification("Сообщение дня!", Message, ToolTipIcon.Info);
             }
-            else if (SystemInformation.UserName == "user.two" && DateTodaya != DateReadera)
+            else if (SystemInformation.UserName == "user.two" && p_DateToday != p_DateRead)
             {
                 int index2 = new Random().Next(0, GM.midLVLmess.Length);
                 Message = GM.midLVLmess[index2];
                 g_Init.ShowNotification("Сообщение дня!", Message, ToolTipIcon.Info);
             }
-            else if (SystemInformation.UserName == "user.three" && DateTodaya != DateReadera)
+            else if (SystemInformation.UserName == "user.three" && p_DateToday != p_DateRead)
             {
                 Message = "Вы забанены!!! Для вас приложение более не доступно!";
                 g_Init.ShowNotification("Сообщение дня!", Message, ToolTipIcon.Info);
                 Application.Exit();
             }
-            else if (DateTodaya != DateReadera)
+            else if (p_DateToday != p_DateRead)
             {
                 int index3 = new Random().Next(0, GM.lowLVLmess.Length);
                 Message = GM.lowLVLmess[index3];
@@ -646,13 +644,13 @@ namespace QRHelper
 
         private void CheckerUpdate_Tick(object sender, EventArgs e)
         {
-            int g_LatestVersion = 0;
-            int cointverVersion = 0;
+            int latestVersion = 0;
+            int currentVersion = 0;
             WebClient webClient = new WebClient();
             try
             {
-                cointverVersion = Convert.ToInt32(VersionInit.ControlVer.ToString().Replace(".", ""));
-                g_LatestVersion = Convert.ToInt32(webClient.DownloadString("https://updates.example/versions/Release").ToString().Replace(".", ""));
+                currentVersion = Convert.ToInt32(VersionInit.ControlVer.Replace(".", ""));
+                latestVersion = Convert.ToInt32(webClient.DownloadString("https://updates.example/versions/Release").Replace(".", ""));
                 webClient.Dispose();
             }
             catch (Exception ex)
@@ -661,7 +659,7 @@ namespace QRHelper
                 webClient.Dispose();
                 return;
             }
-            if (cointverVersion != g_LatestVersion)
+            if (currentVersion != latestVersion)
             {
                 label_UpdateInfo.Visible = true;
                 label_UpdateInfo.Text = "Есть новая версия программы!";
@@ -676,7 +674,7 @@ namespace QRHelper
                     g_Stepper--;
                 }
             }
-            if (label_UpdateInfo.Visible && cointverVersion == g_LatestVersion)
+            if (label_UpdateInfo.Visible && currentVersion == latestVersion)
             {
                 label_UpdateInfo.Visible = false;
             }
