@@ -64,12 +64,9 @@ namespace QRHELPER1213.blocks
                     MWIND.PrinterList.Items.Clear();
                     if (MWIND.PostList.Items.Count != 0)
                     {
-                        string[] array = new string[MWIND.PostList.Items.Count];
                         for (int i = 0; i < MWIND.PostList.Items.Count; i++)
                         {
-                            array[i] = MWIND.PostList.Items[i].ToString();
-                            MWIND.PrinterList.Items.Add(array[i]);
-                            
+                            MWIND.PrinterList.Items.Add(MWIND.PostList.Items[i].ToString());
                         }
                         MWIND._tc_MainTabControl.SelectedIndex = 1;
                         MWIND.LABL_PrintList_Counter.Text = MWIND.PrinterList.Items.Count.ToString();
@@ -87,12 +84,9 @@ namespace QRHELPER1213.blocks
                     MWIND.PrinterList.Items.Clear();
                     if (MWIND.SkladList.Items.Count != 0)
                     {
-                        string[] array = new string[MWIND.SkladList.Items.Count];
                         for (int i = 0; i < MWIND.SkladList.Items.Count; i++)
                         {
-                            array[i] = MWIND.SkladList.Items[i].ToString();
-                            MWIND.PrinterList.Items.Add(array[i]);
-
+                            MWIND.PrinterList.Items.Add(MWIND.SkladList.Items[i].ToString());
                         }
                         MWIND._tc_MainTabControl.SelectedIndex = 1;
                         MWIND.LABL_PrintList_Counter.Text = MWIND.PrinterList.Items.Count.ToString();
@@ -132,16 +126,13 @@ namespace QRHELPER1213.blocks
                     SELECTED = data;
                     string printData = "SN :\n" + SELECTED.Substring(18, 13);
                     string printGtin = "GTIN :\n" + SELECTED.Substring(3, 13);
-                    string SendGTIN = SELECTED.Substring(3, 13);
-                    QrCodeEncodingOptions options = new QrCodeEncodingOptions();
-                    QrCodeEncodingOptions options1 = new QrCodeEncodingOptions
+                    QrCodeEncodingOptions options = new QrCodeEncodingOptions
                     {
                         DisableECI = false,
                         CharacterSet = "UTF-8",
                         Width = 120,
                         Height = 120
                     };
-                    options = options1;
                     BarcodeWriter writer = new BarcodeWriter();
                     writer.Options = options;
                     writer.Format = BarcodeFormat.DATA_MATRIX;
@@ -180,11 +171,10 @@ namespace QRHELPER1213.blocks
         public void PrintBarCode(MainWindow MWIND, string GTIN, int counter, ListBox listBox)
         {
             string GTINClear = GTIN;
-            string[] MainWord = MWIND.TB_SKLDItemName.Text.ToString().Split(' ');
-            int MainWordLenght = MainWord.Length;
+            string[] MainWord = MWIND.TB_SKLDItemName.Text.Split(' ');
             int WordCounter = 0;
             string MainItemName = "";
-            for (int i =0; i < MainWordLenght; i++)
+            for (int i =0; i < MainWord.Length; i++)
             {
                 if (WordCounter <= 3)
                 {
@@ -215,16 +205,14 @@ namespace QRHELPER1213.blocks
             {
                 while (currentRow < counter && currentRow < (currentPage + 1) * itemsPerPage)
                 {
-                    QrCodeEncodingOptions options = new QrCodeEncodingOptions();
                     GTINClear = listBox.Items[currentRow].ToString().Substring(3, 13);
-                    QrCodeEncodingOptions options1 = new QrCodeEncodingOptions
+                    QrCodeEncodingOptions options = new QrCodeEncodingOptions
                     {
                         DisableECI = false,
                         CharacterSet = "UTF-8",
                         Width = 200,
                         Height = 70
                     };
-                    options = options1;
                     BarcodeWriter writer = new BarcodeWriter();
                     writer.Options = options;
                     writer.Format = BarcodeFormat.EAN_13;

@@ -26,26 +26,22 @@ namespace QRHELPER1213.blocks
             string MES = "";
             string MESCap = "";
             MessageBoxButtons button = MessageBoxButtons.OK;
-            MessageBoxIcon icon = MessageBoxIcon.Error;
-            MessageBoxButtons button1 = MessageBoxButtons.OK;
-            MessageBoxIcon icon1 = MessageBoxIcon.Warning;
+            MessageBoxIcon icon = MessageBoxIcon.Warning;
             switch (ERROR)
             {
                 case MainWindow.ERRORS.PRINT:
                     MES = "Отстутсвуют данные для печати";
                     MESCap = "Ошибка печати";
-                    button1 = button;
-                    icon1 = icon;
+                    icon = MessageBoxIcon.Error;
                     break;
                 case MainWindow.ERRORS.ERRORDM:
                     MES = $"В скопированной маркировке{"\n"}выявлены ошибки." + $"{"\n"}Ошибка : нестандартная длинна КМ." + $"{"\n\n"}Количество ошибочных КМ : {SendData}" + $"{"\n"}Данные КМ занесены в список 'Ошибочные КМ'.";
                     MESCap = "Ошибка кодов маркировки";
-                    button1 = button;
-                    icon1 = icon;
+                    icon = MessageBoxIcon.Error;
                     break;
             }
 
-            MessageBox.Show(MES, MESCap, button1, icon1);
+            MessageBox.Show(MES, MESCap, button, icon);
         }
 
         public void CountUploader(MainWindow MWIND)

@@ -46,8 +46,7 @@ namespace QRHELPER1213.blocks.PreInit
         {
             string MachineName = Dns.GetHostByName(Dns.GetHostName()).AddressList[0].ToString();
             string NameSender = $"DM ARCHIVE : {SystemInformation.UserName}";
-            string Logs = p_Message;
-            SendMessage(NameSender, Logs);
+            SendMessage(NameSender, p_Message);
         }
 
     }

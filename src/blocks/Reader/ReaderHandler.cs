@@ -33,7 +33,7 @@ namespace QRHELPER1213.blocks.Reader
                 return; // Прекращаем выполнение метода, если пользователь отменил диалог
             }
 
-            // 2.1 Если ок : Обрабатываем файл
+            // Если ок : Обрабатываем файл
             ReadFile(pv_MW, OpenFile, p_EnumTemplate);
             pv_MW.g_Init.ShowNotification("Импорт!", "Импорт завершен!" + Environment.NewLine + $"Испортированно : {g_SuccessDMCounter}" + Environment.NewLine + $"Ошибок : {g_MissingDMCounter}"
                 , ToolTipIcon.Info);
@@ -44,8 +44,8 @@ namespace QRHELPER1213.blocks.Reader
         public void ReadFile(MainWindow pv_MW, OpenFileDialog pv_DialogData, MainWindow.TEMPLATEPDF p_EnumTemplate)
         {
             string filePath = pv_DialogData.FileName;
-            string documentsDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Temp");
-            Directory.CreateDirectory(documentsDirectory);
+            string tempDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Temp");
+            Directory.CreateDirectory(tempDirectory);
             if (MessageBox.Show("При импорте файла, старые данные в поле ''Маркировка поставщика'' будут удалены." + Environment.NewLine + "Вы уверены?", "ВНИМАНИЕ!!!", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
 
@@ -58,7 +58,7 @@ namespace QRHELPER1213.blocks.Reader
                         PossibleFormats = new[] { BarcodeFormat.DATA_MATRIX }
                     }
                 };
-                DeleteImagesInDirectory(documentsDirectory);
+                DeleteImagesInDirectory(tempDirectory);
                 using (var pdfDocument = PdfDocument.Load(filePath))
                 {
                     pv_MW.progress_FileImport.Value = 0;
@@ -72,10 +72,10 @@ namespace QRHELPER1213.blocks.Reader
                             switch(p_EnumTemplate)
                             {
                                 case MainWindow.TEMPLATEPDF.STALKER:
-                                    PDFType_Stalker(imageConvert, documentsDirectory, i + 1);
+                                    PDFType_Stalker(imageConvert, tempDirectory, i + 1);
                                     break;
                                 case MainWindow.TEMPLATEPDF.BRINEKS:
-                                    PDFType_Brineks(imageConvert, documentsDirectory, i + 1);
+                                    PDFType_Brineks(imageConvert, tempDirectory, i + 1);
                                     break;
                                 case MainWindow.TEMPLATEPDF.POWER:
                                     break;
@@ -88,8 +88,8 @@ namespace QRHELPER1213.blocks.Reader
                         }
                     }
                 }
-                ProcessImagesInDirectory(reader, documentsDirectory, pv_MW);
-                DeleteImagesInDirectory(documentsDirectory);
+                ProcessImagesInDirectory(reader, tempDirectory, pv_MW);
+                DeleteImagesInDirectory(tempDirectory);
                 pv_MW.progress_FileImport.Visible = false;
                 pv_MW.progress_FileImport.Value = 0;
                 pv_MW.progress_FileImport.Maximum = 10000;
@@ -110,17 +110,16 @@ namespace QRHELPER1213.blocks.Reader
         }
         private void PDFType_Brineks(Bitmap pv_Bitmap, string p_directory, int p_pageNo)
         {
-            // 1. Обрезаем изображение
+            // Обрезаем изображение
             int originalWidth = pv_Bitmap.Width;
-            int originalHeight = pv_Bitmap.Height - 500;
             int cropWidth = 400;
             int newWidth = originalWidth - cropWidth;
-            int newHeight = originalHeight;
+            int newHeight = pv_Bitmap.Height - 500;
 
             System.Drawing.Rectangle cropArea = new System.Drawing.Rectangle(cropWidth, 0, newWidth, newHeight);
             using (Bitmap croppedImage = pv_Bitmap.Clone(cropArea, pv_Bitmap.PixelFormat))
             {
-                // 2. Делим изображение на 8 частей
+                // Делим изображение на 8 частей
                 int partWidth = croppedImage.Width / 2;
                 int partHeight = croppedImage.Height / 4;
 
@@ -151,9 +150,9 @@ namespace QRHELPER1213.blocks.Reader
             {
                 imageCounter += 1;
                 pv_MW.progress_FileImport.Value = imageCounter;
-                using (var imageStream = (Bitmap)Image.FromFile(imageFile))
+                using (var imageBitmap = (Bitmap)Image.FromFile(imageFile))
                 {
-                    var result = reader.Decode(imageStream);
+                    var result = reader.Decode(imageBitmap);
                     if (result != null && result.BarcodeFormat == BarcodeFormat.DATA_MATRIX)
                     {
                         string decodedText = result.Text;
@@ -184,7 +183,7 @@ namespace QRHELPER1213.blocks.Reader
                     bool isDuplicate = false;
                     foreach (var item in pv_MW.PostList.Items)
                     {
-                        if (item.ToString() == pv_DataMatrix.ToString())
+                        if (item.ToString() == pv_DataMatrix)
                         {
                             isDuplicate = true;
                             break;
@@ -193,7 +192,7 @@ namespace QRHELPER1213.blocks.Reader
                     if (!isDuplicate)
                     {
                         g_SuccessDMCounter++;
-                        pv_MW.PostList.Items.Add(pv_DataMatrix.ToString());
+                        pv_MW.PostList.Items.Add(pv_DataMatrix);
                         pv_MW.GTINPostOutput.Text = pv_DataMatrix.Substring(3, 13);
                         pv_MW.LB_MW_SN_POST_Out.Text = pv_DataMatrix.Substring(18, 13);
                     }
