@@ -651,13 +651,15 @@ namespace QRHelper
             {
                 currentVersion = Convert.ToInt32(VersionInit.ControlVer.Replace(".", ""));
                 latestVersion = Convert.ToInt32(webClient.DownloadString("https://updates.example/versions/Release").Replace(".", ""));
-                webClient.Dispose();
             }
             catch (Exception ex)
             {
                 Trace.WriteLine(ex.Message);
-                webClient.Dispose();
                 return;
+            }
+            finally
+            {
+                webClient.Dispose();
             }
             if (currentVersion != latestVersion)
             {
